@@ -25,7 +25,7 @@ namespace UE_D5401.Tests
                 try
                 {
                     if (process.WaitForExit(5000))
-                        Assert.True(false, "exited on its own with " + process.ExitCode + ": " + process.StandardError.ReadToEnd());
+                        Assert.Fail("exited on its own with " + process.ExitCode + ": " + process.StandardError.ReadToEnd());
                 }
                 finally
                 {
