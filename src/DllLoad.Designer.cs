@@ -6,6 +6,9 @@ namespace UE_D5401
 {
     class DllLoad
     {
+        // Each DLL is loaded from the resources once; a later request for it gets the same copy.
+        private static readonly System.Collections.Generic.Dictionary<string, System.Reflection.Assembly> loadedDlls = new System.Collections.Generic.Dictionary<string, System.Reflection.Assembly>();
+
         public static void LoadResourceDll()
         {
             AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(CurrentDomain_AssemblyResolve);
@@ -17,6 +20,7 @@ namespace UE_D5401
             dllName = dllName.Replace(".", "_");
 
             if (dllName.EndsWith("_resources")) return null;
+            if (loadedDlls.ContainsKey(dllName)) return loadedDlls[dllName];
 
             string rootNamespace = System.Reflection.Assembly.GetEntryAssembly().GetTypes()[0].Namespace;
             System.Resources.ResourceManager rm = new System.Resources.ResourceManager(rootNamespace + ".Properties.Resources", System.Reflection.Assembly.GetExecutingAssembly());
@@ -24,7 +28,7 @@ namespace UE_D5401
             byte[] bytes = (byte[])rm.GetObject(dllName);
             if (bytes == null) return null;
 
-            return System.Reflection.Assembly.Load(bytes); 
+            return loadedDlls[dllName] = System.Reflection.Assembly.Load(bytes); 
             
         }
     }
