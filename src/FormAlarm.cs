@@ -477,7 +477,7 @@ namespace UE_D5401
             // label45
             // 
             this.label45.AutoSize = true;
-            this.label45.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
+            this.label45.ForeColor = System.Drawing.Color.Black;
             this.label45.ImeMode = System.Windows.Forms.ImeMode.Off;
             this.label45.Location = new System.Drawing.Point(66, 52);
             this.label45.Name = "label45";
@@ -498,7 +498,7 @@ namespace UE_D5401
             // 
             this.checkBoxT3Time.AutoSize = true;
             this.checkBoxT3Time.Enabled = false;
-            this.checkBoxT3Time.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
+            this.checkBoxT3Time.ForeColor = System.Drawing.Color.Black;
             this.checkBoxT3Time.ImeMode = System.Windows.Forms.ImeMode.Off;
             this.checkBoxT3Time.Location = new System.Drawing.Point(13, 23);
             this.checkBoxT3Time.Name = "checkBoxT3Time";
@@ -532,7 +532,7 @@ namespace UE_D5401
             // label48
             // 
             this.label48.AutoSize = true;
-            this.label48.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
+            this.label48.ForeColor = System.Drawing.Color.Black;
             this.label48.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.label48.Location = new System.Drawing.Point(296, 52);
             this.label48.Name = "label48";
@@ -545,7 +545,7 @@ namespace UE_D5401
             this.checkBoxT3Open.AutoSize = true;
             this.checkBoxT3Open.Checked = true;
             this.checkBoxT3Open.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.checkBoxT3Open.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
+            this.checkBoxT3Open.ForeColor = System.Drawing.Color.Black;
             this.checkBoxT3Open.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.checkBoxT3Open.Location = new System.Drawing.Point(376, 23);
             this.checkBoxT3Open.Name = "checkBoxT3Open";
@@ -559,7 +559,7 @@ namespace UE_D5401
             this.checkBoxT3PrjName.AutoSize = true;
             this.checkBoxT3PrjName.Checked = true;
             this.checkBoxT3PrjName.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.checkBoxT3PrjName.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
+            this.checkBoxT3PrjName.ForeColor = System.Drawing.Color.Black;
             this.checkBoxT3PrjName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.checkBoxT3PrjName.Location = new System.Drawing.Point(107, 23);
             this.checkBoxT3PrjName.Name = "checkBoxT3PrjName";
@@ -587,7 +587,7 @@ namespace UE_D5401
             // label49
             // 
             this.label49.AutoSize = true;
-            this.label49.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
+            this.label49.ForeColor = System.Drawing.Color.Black;
             this.label49.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.label49.Location = new System.Drawing.Point(307, 52);
             this.label49.Name = "label49";
@@ -598,7 +598,7 @@ namespace UE_D5401
             // label53
             // 
             this.label53.AutoSize = true;
-            this.label53.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
+            this.label53.ForeColor = System.Drawing.Color.Black;
             this.label53.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.label53.Location = new System.Drawing.Point(233, 52);
             this.label53.Name = "label53";
@@ -653,7 +653,7 @@ namespace UE_D5401
             // label9
             // 
             this.label9.AutoSize = true;
-            this.label9.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
+            this.label9.ForeColor = System.Drawing.Color.Black;
             this.label9.Location = new System.Drawing.Point(60, 52);
             this.label9.Name = "label9";
             this.label9.Size = new System.Drawing.Size(14, 20);
@@ -673,7 +673,7 @@ namespace UE_D5401
             // 
             this.checkBoxT2Time.AutoSize = true;
             this.checkBoxT2Time.Enabled = false;
-            this.checkBoxT2Time.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
+            this.checkBoxT2Time.ForeColor = System.Drawing.Color.Black;
             this.checkBoxT2Time.ImeMode = System.Windows.Forms.ImeMode.Off;
             this.checkBoxT2Time.Location = new System.Drawing.Point(8, 23);
             this.checkBoxT2Time.Name = "checkBoxT2Time";
@@ -707,7 +707,7 @@ namespace UE_D5401
             // label14
             // 
             this.label14.AutoSize = true;
-            this.label14.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
+            this.label14.ForeColor = System.Drawing.Color.Black;
             this.label14.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.label14.Location = new System.Drawing.Point(283, 52);
             this.label14.Name = "label14";
@@ -720,7 +720,7 @@ namespace UE_D5401
             this.checkBoxT2Err.AutoSize = true;
             this.checkBoxT2Err.Checked = true;
             this.checkBoxT2Err.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.checkBoxT2Err.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
+            this.checkBoxT2Err.ForeColor = System.Drawing.Color.Black;
             this.checkBoxT2Err.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.checkBoxT2Err.Location = new System.Drawing.Point(361, 23);
             this.checkBoxT2Err.Name = "checkBoxT2Err";
@@ -734,7 +734,7 @@ namespace UE_D5401
             this.checkBoxT2PrjName.AutoSize = true;
             this.checkBoxT2PrjName.Checked = true;
             this.checkBoxT2PrjName.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.checkBoxT2PrjName.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
+            this.checkBoxT2PrjName.ForeColor = System.Drawing.Color.Black;
             this.checkBoxT2PrjName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.checkBoxT2PrjName.Location = new System.Drawing.Point(80, 23);
             this.checkBoxT2PrjName.Name = "checkBoxT2PrjName";
@@ -762,7 +762,7 @@ namespace UE_D5401
             // label33
             // 
             this.label33.AutoSize = true;
-            this.label33.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
+            this.label33.ForeColor = System.Drawing.Color.Black;
             this.label33.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.label33.Location = new System.Drawing.Point(294, 52);
             this.label33.Name = "label33";
@@ -773,7 +773,7 @@ namespace UE_D5401
             // label34
             // 
             this.label34.AutoSize = true;
-            this.label34.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
+            this.label34.ForeColor = System.Drawing.Color.Black;
             this.label34.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.label34.Location = new System.Drawing.Point(223, 52);
             this.label34.Name = "label34";
@@ -852,7 +852,7 @@ namespace UE_D5401
             // 
             this.checkBoxT1Time.AutoSize = true;
             this.checkBoxT1Time.Enabled = false;
-            this.checkBoxT1Time.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
+            this.checkBoxT1Time.ForeColor = System.Drawing.Color.Black;
             this.checkBoxT1Time.Location = new System.Drawing.Point(18, 27);
             this.checkBoxT1Time.Name = "checkBoxT1Time";
             this.checkBoxT1Time.Size = new System.Drawing.Size(47, 24);
@@ -873,7 +873,7 @@ namespace UE_D5401
             // checkBoxT1AlarmLClear
             // 
             this.checkBoxT1AlarmLClear.AutoSize = true;
-            this.checkBoxT1AlarmLClear.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
+            this.checkBoxT1AlarmLClear.ForeColor = System.Drawing.Color.Black;
             this.checkBoxT1AlarmLClear.ImeMode = System.Windows.Forms.ImeMode.Off;
             this.checkBoxT1AlarmLClear.Location = new System.Drawing.Point(514, 143);
             this.checkBoxT1AlarmLClear.Name = "checkBoxT1AlarmLClear";
@@ -885,7 +885,7 @@ namespace UE_D5401
             // checkBoxT1AlarmHClear
             // 
             this.checkBoxT1AlarmHClear.AutoSize = true;
-            this.checkBoxT1AlarmHClear.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
+            this.checkBoxT1AlarmHClear.ForeColor = System.Drawing.Color.Black;
             this.checkBoxT1AlarmHClear.ImeMode = System.Windows.Forms.ImeMode.Off;
             this.checkBoxT1AlarmHClear.Location = new System.Drawing.Point(514, 110);
             this.checkBoxT1AlarmHClear.Name = "checkBoxT1AlarmHClear";
@@ -899,7 +899,7 @@ namespace UE_D5401
             this.checkBoxT1LimitValue.AutoSize = true;
             this.checkBoxT1LimitValue.Checked = true;
             this.checkBoxT1LimitValue.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.checkBoxT1LimitValue.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
+            this.checkBoxT1LimitValue.ForeColor = System.Drawing.Color.Black;
             this.checkBoxT1LimitValue.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.checkBoxT1LimitValue.Location = new System.Drawing.Point(716, 27);
             this.checkBoxT1LimitValue.Name = "checkBoxT1LimitValue";
@@ -913,7 +913,7 @@ namespace UE_D5401
             this.checkBoxT1Value.AutoSize = true;
             this.checkBoxT1Value.Checked = true;
             this.checkBoxT1Value.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.checkBoxT1Value.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
+            this.checkBoxT1Value.ForeColor = System.Drawing.Color.Black;
             this.checkBoxT1Value.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.checkBoxT1Value.Location = new System.Drawing.Point(515, 27);
             this.checkBoxT1Value.Name = "checkBoxT1Value";
@@ -927,7 +927,7 @@ namespace UE_D5401
             this.checkBoxT1Alarm.AutoSize = true;
             this.checkBoxT1Alarm.Checked = true;
             this.checkBoxT1Alarm.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.checkBoxT1Alarm.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
+            this.checkBoxT1Alarm.ForeColor = System.Drawing.Color.Black;
             this.checkBoxT1Alarm.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.checkBoxT1Alarm.Location = new System.Drawing.Point(424, 27);
             this.checkBoxT1Alarm.Name = "checkBoxT1Alarm";
@@ -941,7 +941,7 @@ namespace UE_D5401
             this.checkBoxT1PrjName.AutoSize = true;
             this.checkBoxT1PrjName.Checked = true;
             this.checkBoxT1PrjName.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.checkBoxT1PrjName.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
+            this.checkBoxT1PrjName.ForeColor = System.Drawing.Color.Black;
             this.checkBoxT1PrjName.ImeMode = System.Windows.Forms.ImeMode.Off;
             this.checkBoxT1PrjName.Location = new System.Drawing.Point(128, 27);
             this.checkBoxT1PrjName.Name = "checkBoxT1PrjName";
@@ -962,7 +962,7 @@ namespace UE_D5401
             // label35
             // 
             this.label35.AutoSize = true;
-            this.label35.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
+            this.label35.ForeColor = System.Drawing.Color.Black;
             this.label35.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.label35.Location = new System.Drawing.Point(781, 55);
             this.label35.Name = "label35";
@@ -973,7 +973,7 @@ namespace UE_D5401
             // label36
             // 
             this.label36.AutoSize = true;
-            this.label36.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
+            this.label36.ForeColor = System.Drawing.Color.Black;
             this.label36.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.label36.Location = new System.Drawing.Point(579, 55);
             this.label36.Name = "label36";
@@ -993,7 +993,7 @@ namespace UE_D5401
             // label40
             // 
             this.label40.AutoSize = true;
-            this.label40.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
+            this.label40.ForeColor = System.Drawing.Color.Black;
             this.label40.ImeMode = System.Windows.Forms.ImeMode.Off;
             this.label40.Location = new System.Drawing.Point(498, 55);
             this.label40.Name = "label40";
@@ -1036,7 +1036,7 @@ namespace UE_D5401
             // label41
             // 
             this.label41.AutoSize = true;
-            this.label41.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
+            this.label41.ForeColor = System.Drawing.Color.Black;
             this.label41.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.label41.Location = new System.Drawing.Point(333, 55);
             this.label41.Name = "label41";
@@ -1047,7 +1047,7 @@ namespace UE_D5401
             // label42
             // 
             this.label42.AutoSize = true;
-            this.label42.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
+            this.label42.ForeColor = System.Drawing.Color.Black;
             this.label42.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.label42.Location = new System.Drawing.Point(348, 55);
             this.label42.Name = "label42";
@@ -1058,7 +1058,7 @@ namespace UE_D5401
             // label43
             // 
             this.label43.AutoSize = true;
-            this.label43.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
+            this.label43.ForeColor = System.Drawing.Color.Black;
             this.label43.ImeMode = System.Windows.Forms.ImeMode.Off;
             this.label43.Location = new System.Drawing.Point(266, 55);
             this.label43.Name = "label43";
